@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+
+namespace EvbeLix.TorleLixService
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
+    [Serializable()]
+    [XmlType(Namespace = "http://api.docexchange.example/v3_1/")]
+    public enum DeliveryMethod
+    {
+
+        /// <remarks/>
+        ToInbox,
+
+        /// <remarks/>
+        ToPeppol,
+
+        /// <remarks/>
+        ToEmail,
+
+        /// <remarks/>
+        OutboxOnly,
+
+        /// <remarks/>
+        None,
+    }
+}
