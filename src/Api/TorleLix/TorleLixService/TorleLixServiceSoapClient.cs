@@ -17,6 +17,7 @@ namespace EvbeLix.TorleLixService
         {
         }
 
+#if NETFRAMEWORK
         public TorleLixServiceSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -31,6 +32,7 @@ namespace EvbeLix.TorleLixService
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public TorleLixServiceSoapClient(Binding binding, EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)
