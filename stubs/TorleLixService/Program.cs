@@ -13,5 +13,11 @@ var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddSoapCore();
 builder.Services.AddSingleton(new StandInService(accounts));
 var app = builder.Build();
-((IApplicationBuilder)app).UseSoapEndpoint<StandInService>("/soap/v3_1/", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+// Not indented, so that a document's payload comes back as it was sent.
+((IApplicationBuilder)app).UseSoapEndpoint<StandInService>(options =>
+{
+    options.Path = "/soap/v3_1/";
+    options.SoapSerializer = SoapSerializer.XmlSerializer;
+    options.IndentXml = false;
+});
 app.Run();
