@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using System.Text;
+using System.Threading.Tasks;
 using System.Xml;
 using EvbeLix.TorleLixService;
 using Xunit;
@@ -75,12 +76,12 @@ namespace EvbeLix.Tests
         }
 
         [Fact]
-        public void GetInboxDocumentsAsync_answers_as_the_sync_form()
+        public async Task GetInboxDocumentsAsync_answers_as_the_sync_form()
         {
             SendInvoice("INV-ASYNC");
 
             var ids = client.GetInboxDocuments(jansen, new GetInboxDocuments()).Results.Select(d => d.ExternalId);
-            var asyncIds = client.GetInboxDocumentsAsync(jansen, new GetInboxDocuments()).Result.GetInboxDocumentsResponse.Results.Select(d => d.ExternalId);
+            var asyncIds = (await client.GetInboxDocumentsAsync(jansen, new GetInboxDocuments())).GetInboxDocumentsResponse.Results.Select(d => d.ExternalId);
             Assert.Equal(ids, asyncIds);
         }
 
