@@ -65,6 +65,10 @@ namespace TorleLixService
             return documents.FirstOrDefault(match) ?? throw new FaultException("No such document.");
         }
 
+        private DocumentDetails InInbox(Account account, string externalId) => Find(d => d.ExternalId == externalId && Owns(account, d.Reciever));
+
+        private DocumentDetails InOutbox(Account account, string externalId) => Find(d => d.ExternalId == externalId && Owns(account, d.Sender));
+
         // A one-page PDF that shows the text: a plain stand-in for the service's renderer.
         private static string Pdf(string text)
         {
@@ -112,7 +116,7 @@ namespace TorleLixService
         public GetInboxDocumentResponse1 GetInboxDocument(GetInboxDocumentRequest request)
         {
             var account = Authenticate(request.Authentication);
-            var document = Find(d => d.ExternalId == request.GetInboxDocument.ExternalId && Owns(account, d.Reciever));
+            var document = InInbox(account, request.GetInboxDocument.ExternalId);
             return new GetInboxDocumentResponse1 { GetInboxDocumentResponse = new GetInboxDocumentResponse { Details = document } };
         }
 
@@ -124,7 +128,7 @@ namespace TorleLixService
             {
                 throw new FaultException("A StatusCode is required.");
             }
-            var document = Find(d => d.ExternalId == set.ExternalId && Owns(account, d.Reciever));
+            var document = InInbox(account, set.ExternalId);
             document.Status.Code = set.StatusCode;
             return new SetInboxDocumentStatusResponse1 { SetInboxDocumentStatusResponse = new SetInboxDocumentStatusResponse { ExternalId = document.ExternalId } };
         }
@@ -132,7 +136,7 @@ namespace TorleLixService
         public GetInboxDocumentStatusResponse1 GetInboxDocumentStatus(GetInboxDocumentStatusRequest request)
         {
             var account = Authenticate(request.Authentication);
-            var document = Find(d => d.ExternalId == request.GetInboxDocumentStatus.ExternalId && Owns(account, d.Reciever));
+            var document = InInbox(account, request.GetInboxDocumentStatus.ExternalId);
             return new GetInboxDocumentStatusResponse1 { GetInboxDocumentStatusResponse = new GetInboxDocumentStatusResponse { Details = document.Status } };
         }
 
@@ -145,14 +149,14 @@ namespace TorleLixService
         public GetOutboxDocumentResponse1 GetOutboxDocument(GetOutboxDocumentRequest request)
         {
             var account = Authenticate(request.Authentication);
-            var document = Find(d => d.ExternalId == request.GetOutboxDocument.ExternalId && Owns(account, d.Sender));
+            var document = InOutbox(account, request.GetOutboxDocument.ExternalId);
             return new GetOutboxDocumentResponse1 { GetOutboxDocumentResponse = new GetOutboxDocumentResponse { Details = document } };
         }
 
         public GetOutboxDocumentStatusResponse1 GetOutboxDocumentStatus(GetOutboxDocumentStatusRequest request)
         {
             var account = Authenticate(request.Authentication);
-            var document = Find(d => d.ExternalId == request.GetOutboxDocumentStatus.ExternalId && Owns(account, d.Sender));
+            var document = InOutbox(account, request.GetOutboxDocumentStatus.ExternalId);
             return new GetOutboxDocumentStatusResponse1 { GetOutboxDocumentStatusResponse = new GetOutboxDocumentStatusResponse { Details = document.Status } };
         }
 
