@@ -1,4 +1,3 @@
-using EvbeLix.TorleLixService;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
