@@ -6,7 +6,7 @@ namespace EvbeLix.TorleLixService
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
     [Serializable()]
-    [XmlType(Namespace = "http://api.docexchange.example/v3_1/")]
+    [XmlType(Namespace = "http://api.everbinding.nl/v3_1/")]
     public enum DeliveryMethod
     {
 
